@@ -491,7 +491,8 @@ namespace TwIR
         /// <summary>
         /// With 4 players and 4 races checked, every unchecked race is disabled. With 3 checked,
         /// they are enabled again. Checked boxes are never disabled, so a choice can always be
-        /// undone. Expansion races are touched only while their expansion is checked.
+        /// undone. Expansion races are touched only while their expansion is checked, and Lazax
+        /// is enabled only while Fall of the Empire is checked too.
         /// </summary>
         private void CheckPlayerRaceLimit()
         { 
@@ -505,7 +506,7 @@ namespace TwIR
             {
                 foreach (CheckBox c in flRaces.Controls.Cast<CheckBox>().Where(x => (!x.Checked && (x.Tag as Race).Expansion == Constants.SHARD_THRONES)))
                 {
-                    c.Enabled = enabled;
+                    c.Enabled = enabled && (c.Name != Constants.LAZAX || (Options[Constants.FALL_OF_EMPIRE] as CheckBox).Checked);
                 }
             }
             if ((Options[Constants.SHATTERED_EMPIRE] as CheckBox).Checked)
