@@ -158,6 +158,16 @@ namespace TwIR
 
             XElement root = _rules.GetXElement();
 
+            // The old tree's pictures are released before the tree is rebuilt with new ones.
+            void DisposeImages(TreeNodeCollection nodes)
+            {
+                foreach (TreeNode node in nodes)
+                {
+                    (node.Tag as Rule)?.Image?.Dispose();
+                    DisposeImages(node.Nodes);
+                }
+            }
+            DisposeImages(rulesTreeView.Nodes);
             rulesTreeView.Nodes.Clear();
             // The root element must carry a "name" attribute.
             rulesTreeView.Nodes.Add(new TreeNode(root.Attribute("name").Value));
@@ -297,6 +307,7 @@ namespace TwIR
                 catch (NullReferenceException)
                 {
                 }
+                (inTreeNode.Tag as Rule)?.Image?.Dispose();
                 if (!string.IsNullOrEmpty(imgPath))
                     inTreeNode.Tag = new Rule(inXElement.Value, new System.Drawing.Bitmap(imgPath));
                 else
@@ -367,9 +378,9 @@ namespace TwIR
             {
                 p7RadioButton.Enabled = true;
                 p8RadioButton.Enabled = true;
-                // Larger Galaxy is cleared in both branches. Only a later player-count change to 5
-                // or 6 enables it again.
-                largerGalaxyCheckBox.Enabled = false;
+                // Larger Galaxy is cleared in both branches, and offered again here for 5 or 6
+                // players.
+                largerGalaxyCheckBox.Enabled = p5RadioButton.Checked || p6RadioButton.Checked;
                 largerGalaxyCheckBox.Checked = false;
             }
 
