@@ -336,19 +336,19 @@ namespace TwIR
         /// </summary>
         private void ToggleExpansionGameOptions(CheckBox expCb)
         {
-            bool ss = expCb.Checked;
+            bool expansionOn = expCb.Checked;
             string expansion;
 
             if (expCb.Name == sECheckBox.Name)
             {
-                _SE = ss;
-                stratCards_SE.Enabled = ss;
+                _SE = expansionOn;
+                stratCards_SE.Enabled = expansionOn;
                 expansion = Constants.SHATTERED_EMPIRE;
             }
             else
             {
-                _ST = ss;
-                stratCards_ST.Enabled = ss;
+                _ST = expansionOn;
+                stratCards_ST.Enabled = expansionOn;
                 expansion = Constants.SHARD_THRONES;
             }
 
@@ -390,7 +390,7 @@ namespace TwIR
             foreach (CheckBox ctrl in cbs)
             {
                 ctrl.Checked = false;
-                ctrl.Enabled = ss;
+                ctrl.Enabled = expansionOn;
             }
             foreach (CheckBox race in flRaces.Controls)
             {
@@ -399,7 +399,7 @@ namespace TwIR
                     race.Checked = false;
                     // Lazax stays disabled here even with the expansion on.
                     // FallOfEmpire_CheckedChanged enables it.
-                    race.Enabled = ((ss) && ((race.Tag as Race).XmlName != Constants.LAZAX));
+                    race.Enabled = expansionOn && (race.Tag as Race).XmlName != Constants.LAZAX;
                 }
             }
             // Runs last so the race limit is applied after the expansion races are reset.

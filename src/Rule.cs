@@ -49,15 +49,15 @@ namespace TwIR
         /// </summary>
         private string AddNumbering(string text)
         {
-            string condition = "[n]";
+            string marker = "[n]";
             int counter = 1;
-            int index = text.IndexOf(condition);
+            int index = text.IndexOf(marker);
             while (index != -1)
             {
-                text = text.Remove(index, condition.Length);
+                text = text.Remove(index, marker.Length);
                 text = text.Insert(index, counter.ToString());
                 counter++;
-                index = text.IndexOf(condition);
+                index = text.IndexOf(marker);
             }
             return text;
         }

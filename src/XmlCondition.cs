@@ -86,25 +86,25 @@ namespace TwIR
         /// including the matching close char. It returns -1 if the marker is absent. The depth
         /// starts at 1 because the marker's opening char has already been consumed.
         /// </summary>
-        private static int CutOutConditionText(ref string text, string condition, char openChar, char closeChar)
+        private static int CutOutConditionText(ref string text, string marker, char openChar, char closeChar)
         {
             try
             {
-                text = text.Substring(text.IndexOf(condition)).Substring(condition.Length);
+                text = text.Substring(text.IndexOf(marker)).Substring(marker.Length);
             }
             catch (ArgumentOutOfRangeException)
             {
                 return -1;
             }
             char[] array = text.ToCharArray();
-            int closeCurlyFoundNumber = 1;
+            int depth = 1;
             int i = 0;
-            while (closeCurlyFoundNumber > 0)
+            while (depth > 0)
             {
                 if (array[i] == openChar)
-                    closeCurlyFoundNumber++;
+                    depth++;
                 else if (array[i] == closeChar)
-                    closeCurlyFoundNumber--;
+                    depth--;
                 i++;
             }
             return i;
