@@ -171,8 +171,7 @@ namespace TwIR
             rulesTreeView.Nodes.Clear();
             // The root element must carry a "name" attribute.
             rulesTreeView.Nodes.Add(new TreeNode(root.Attribute("name").Value));
-            TreeNode tNode = rulesTreeView.Nodes[0];
-            AddNode(root, tNode);
+            AddNode(root, rulesTreeView.Nodes[0]);
             rulesTreeView.Nodes[0].Expand();
         }
         /// <summary>
@@ -181,7 +180,7 @@ namespace TwIR
         /// </summary>
         private bool IsOptionUsed(string value)
         {
-            if (value.ToString() == Constants.ORIGINAL)
+            if (value == Constants.ORIGINAL)
             {
                 return true;
             }
@@ -247,12 +246,12 @@ namespace TwIR
                         if (number == "[n]")
                         {
                             counter++;
-                            name = (counter) + ". " + name;
+                            name = counter + ". " + name;
                             name = name.Trim();
                         }
                         else
                         {
-                            name = (number) + ". " + name;
+                            name = number + ". " + name;
                             name = name.Trim();
                         }
                     }
@@ -321,11 +320,9 @@ namespace TwIR
         {
             if (!String.IsNullOrEmpty(linkid))
             {
-                IEnumerable<XElement> el = from x in _rules.GetXElement().Descendants("link")
-                                           where (string)x.Attribute("id") == linkid
-                                           select x;
-
-                return el;
+                return from x in _rules.GetXElement().Descendants("link")
+                       where (string)x.Attribute("id") == linkid
+                       select x;
             }
             else
                 return null;

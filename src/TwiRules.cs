@@ -28,7 +28,7 @@ namespace TwIR
                 return "Teaser error! A node with the name: \"" + nameId + "\" was not found in Rules.xml!";
             }
 
-            return s.First().ToString().Trim();
+            return s.First().Trim();
         }
 
         /// <summary>

@@ -48,13 +48,10 @@ namespace TwIR
                 else if (option.GetType().Name == "CheckBox")
                     condition = condition.Replace(op, (option as System.Windows.Forms.CheckBox).Checked.ToString().ToLower());
             }
-            Expression exp;
-            bool result;
             string parsed;
             try
             {
-                exp = new Expression(condition);
-                result = (bool)exp.Evaluate();
+                bool result = (bool)new Expression(condition).Evaluate();
 
                 parsed = XmlCondition.ResolveCondition(result ? then : elseThen);
 
