@@ -11,11 +11,11 @@ namespace TwIR
     public partial class MainForm : Form
     {
 
+        private readonly TwiRules _rules = new TwiRules();
         /// <summary>
         /// Static, so every MainForm shares it. Each key can be added only once, and AddOptions and
         /// AddRaces fill it in the constructor.
         /// </summary>
-        private readonly TwiRules _rules = new TwiRules();
         private static Dictionary<string, ButtonBase> _options = new Dictionary<string, ButtonBase>();
 
 		private static readonly List<Race> _races = new List<Race>

@@ -21,7 +21,7 @@ namespace TwIR
         public override string ToString()
         {
             // Name comes first, then the expansion in parentheses, e.g. "Sol (Original)".
-            return String.Format("{1} ({0})", Expansion, Name);
+            return String.Format("{0} ({1})", Name, Expansion);
         }
     }
 }
